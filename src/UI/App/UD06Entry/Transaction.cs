@@ -8,7 +8,6 @@ using Ice.Lib.ExtendedProps;
 using Ice;
 using Ice.Bpm;
 using Ice.Core;
-using Epicor.ServiceModel.Channels;
 using Ice.Lib.Searches;
 using Ice.UI;
 using Ice.UI.FormFunctions;

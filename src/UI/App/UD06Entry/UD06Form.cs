@@ -737,6 +737,7 @@ namespace Ice.UI.App.UD06Entry
         [STAThread]
         public static void Main()
         {
+            new Ice.Lib.App.Launch().Run();
         }
         #endregion
 
