@@ -37,6 +37,7 @@ namespace UD06Entry.Tests
 
         public Screen Show()
         {
+            Form?.Dispose();
             Form = new UD06Form(new Transaction(this));
             Form.Show();
             Application.DoEvents();

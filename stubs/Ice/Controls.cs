@@ -79,6 +79,11 @@ namespace Ice.Lib.Framework
         void IEpiBindable.Bind(BindingSource view, string column)
         {
             Binding binding = DataBindings.Add("Text", view, column, true, DataSourceUpdateMode.Never);
+            view.ListChanged += (sender, e) =>
+            {
+                if (view.Current == null) Text = "";
+                else binding.ReadValue();
+            };
             Validated += (sender, e) =>
             {
                 if (view.Current is DataRowView row && Text != Convert.ToString(row[column])) binding.WriteValue();

@@ -159,9 +159,11 @@ namespace Ice.UI.Shared.UDSupport
         // A new row takes the typed keys; otherwise the visible key boxes name the record to load.
         public bool ValidateKeyField(object sender, params EpiTextBox[] keyFields)
         {
-            if (CurrentRow?.RowState == DataRowState.Added) return true;
+            DataRow current = CurrentRow;
+            if (current?.RowState == DataRowState.Added) return true;
             string[] keys = Enumerable.Range(1, 5).Select(n => IsKeyControlVisible(n) ? keyFields[n - 1].Text : "").ToArray();
-            if (keys.All(k => k.Length == 0)) return true;
+            // Empty keys pass, and so do the keys of the current record, whose edits stay.
+            if (keys.All(k => k.Length == 0) || current != null && keys.SequenceEqual(Enumerable.Range(1, 5).Select(n => Key(current, n)))) return true;
             if (AdapterGetByID(keys[0], keys[1], keys[2], keys[3], keys[4]))
             {
                 MakeCurrent(UDTable.Rows.Cast<DataRow>().First(r => r.RowState != DataRowState.Deleted
