@@ -21,8 +21,8 @@ namespace UD06Entry.Tests
                 screen.Click("SaveTool");
                 Assert.Equal(new[] { "A|B|first" }, screen.Stored().Select(r => r["Key1"] + "|" + r["Key2"] + "|" + r["Character01"]));
                 screen.Show();
-                screen.Type("txtKeyField", "A", "txtKeyField2");
-                screen.Type("txtKeyField2", "B");
+                Screen.Answer("OK");
+                screen.Click("PrimarySearchTool");
                 Assert.Equal("first", screen.Box("txtDesc").Text);
             }
         }

@@ -202,6 +202,7 @@ namespace Ice.Lib.Framework
         public EpiUltraGrid()
         {
             AllowUserToAddRows = false;
+            AutoGenerateColumns = false;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect;
         }
 
@@ -235,33 +236,35 @@ namespace Ice.Lib.Framework
             base.OnDataBindingComplete(e);
             DataTable table = ((DataSource as BindingSource)?.List as DataView)?.Table ?? DataSource as DataTable;
             UltraGridBand band = DisplayLayout.BandsSerializer.FirstOrDefault(b => b.Key == table?.TableName);
-            if (band == null) return;
-            int position = 0;
-            foreach (UltraGridColumn layout in band.Columns.Where(c => Columns.Contains(c.Key)).OrderBy(c => c.Header.VisiblePosition))
+            if (band == null || ColumnCount > 0) return;
+            // The columns are added in the band's order, so that the order shown is that order.
+            foreach (UltraGridColumn layout in band.Columns.Where(c => table.Columns.Contains(c.Key)).OrderBy(c => c.Header.VisiblePosition))
             {
-                Columns[layout.Key].Visible = !layout.Hidden;
-                Columns[layout.Key].DisplayIndex = position++;
+                DataGridViewColumn column = table.Columns[layout.Key].DataType == typeof(bool) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                column.Name = column.DataPropertyName = column.HeaderText = layout.Key;
+                column.Visible = !layout.Hidden;
+                Columns.Add(column);
             }
         }
 
-        protected override void OnKeyDown(KeyEventArgs e)
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Insert)
             {
                 BeforeRowInsertEventArgs args = new BeforeRowInsertEventArgs();
                 BeforeRowInsert?.Invoke(this, args);
                 if (!args.Cancel) BindingContext[DataSource, DataMember].AddNew();
-                e.Handled = true;
+                return true;
             }
-            base.OnKeyDown(e);
-        }
-
-        protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
-        {
-            BeforeRowsDeletedEventArgs args = new BeforeRowsDeletedEventArgs();
-            BeforeRowsDeleted?.Invoke(this, args);
-            e.Cancel = args.Cancel;
-            base.OnUserDeletingRow(e);
+            if (e.KeyCode == Keys.Delete && !IsCurrentCellInEditMode && SelectedRows.Count > 0)
+            {
+                // The row being deleted is the current one, also when only its header was clicked.
+                BindingContext[DataSource, DataMember].Position = SelectedRows[0].Index;
+                BeforeRowsDeletedEventArgs args = new BeforeRowsDeletedEventArgs();
+                BeforeRowsDeleted?.Invoke(this, args);
+                if (args.Cancel) return true;
+            }
+            return base.ProcessDataGridViewKey(e);
         }
     }
 }

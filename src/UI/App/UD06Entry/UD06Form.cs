@@ -767,10 +767,9 @@ namespace Ice.UI.App.UD06Entry
                 if (mainPanel1.baseDockManager.PaneFromControl(mainPanel1.listPanel1).IsSelectedTab)
                 {
                     mainPanel1.listPanel1.GrdList.Focus();
-                    // This relies on GetNew having made the new row the active row. The "keyField"
-                    // cell key must match the grid's column key. Any exception is swallowed by the
-                    // catch below.
-                    mainPanel1.listPanel1.GrdList.ActiveRow.Cells["keyField"].Activate();
+                    // This relies on GetNew having made the new row the active row. "Key1" is the
+                    // key of the grid's key column. Any exception is swallowed by the catch below.
+                    mainPanel1.listPanel1.GrdList.ActiveRow.Cells["Key1"].Activate();
                     // This opens the key cell in edit mode with its text selected, so typing
                     // replaces it.
                     mainPanel1.listPanel1.GrdList.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EditCellWithSelectAll, false, false);
