@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -78,12 +79,17 @@ namespace UD06Entry.Tests
             return data.UD06.Select("", "Key1");
         }
 
-        public static System.Collections.Generic.IEnumerable<ToolStripItem> Items(Control control)
+        public static IEnumerable<Control> Descendants(Control control)
         {
-            return control.Controls.OfType<Control>().SelectMany(c => c is ToolStrip strip ? Flatten(strip.Items) : Items(c));
+            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
         }
 
-        private static System.Collections.Generic.IEnumerable<ToolStripItem> Flatten(ToolStripItemCollection items)
+        public static IEnumerable<ToolStripItem> Items(Control control)
+        {
+            return Descendants(control).OfType<ToolStrip>().SelectMany(strip => Flatten(strip.Items));
+        }
+
+        private static IEnumerable<ToolStripItem> Flatten(ToolStripItemCollection items)
         {
             return items.Cast<ToolStripItem>().SelectMany(i => new[] { i }.Concat(i is ToolStripDropDownItem d ? Flatten(d.DropDownItems) : new ToolStripItem[0]));
         }
@@ -91,12 +97,13 @@ namespace UD06Entry.Tests
         // Presses a button of the next modal box or dialog that opens, after an optional step on it.
         public static void Answer(string button, Action<Form> before = null)
         {
-            Timer timer = new Timer { Interval = 50 };
+            pending?.Dispose();
+            Timer timer = pending = new Timer { Interval = 50 };
             timer.Tick += (sender, e) =>
             {
                 foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 {
-                    Button found = Buttons(form).FirstOrDefault(b => b.Text.Replace("&", "") == button);
+                    Button found = Descendants(form).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == button);
                     if (found == null) continue;
                     timer.Stop();
                     before?.Invoke(form);
@@ -107,13 +114,13 @@ namespace UD06Entry.Tests
             timer.Start();
         }
 
-        private static System.Collections.Generic.IEnumerable<Button> Buttons(Control control)
-        {
-            return control.Controls.OfType<Control>().SelectMany(c => (c is Button b ? new[] { b } : new Button[0]).Concat(Buttons(c)));
-        }
+        // An answer that no box took does not outlive its test.
+        private static Timer pending;
 
         public void Dispose()
         {
+            pending?.Dispose();
+            pending = null;
             Form?.Dispose();
             File.Delete(Store);
         }

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Ice.Lib.App;
@@ -23,7 +22,7 @@ namespace UD06Entry.Tests
                     if (form == null) return;
                     timer.Stop();
                     tools = Screen.Items(form).Select(i => i.Name).ToArray();
-                    tabs = Descendants(form).OfType<TabControl>().Single().TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
+                    tabs = Screen.Descendants(form).OfType<TabControl>().Single().TabPages.Cast<TabPage>().Select(p => p.Text).ToArray();
                     Screen.Items(form).First(i => i.Name == "ExitTool").PerformClick();
                 };
                 timer.Start();
@@ -34,9 +33,20 @@ namespace UD06Entry.Tests
             }
         }
 
-        private static System.Collections.Generic.IEnumerable<Control> Descendants(Control control)
+        [Fact]
+        public void CutAndPasteToolsWorkInTheFocusedBox()
         {
-            return control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+            using (Screen screen = new Screen().Show())
+            {
+                TextBox box = screen.Box("txtDesc");
+                box.Focus();
+                box.Text = "moved";
+                box.SelectAll();
+                screen.Click("CutTool");
+                Assert.Equal("", box.Text);
+                screen.Click("PasteTool");
+                Assert.Equal("moved", box.Text);
+            }
         }
     }
 }
