@@ -1,7 +1,6 @@
 // Stand-in for the dock manager of the commercial control library: the designer's docking gives
 // the layout, and a tab group of two or more panes becomes a TabControl, one page per pane.
 using System;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -46,13 +45,7 @@ namespace Infragistics.Win.UltraWinDock
         public bool IsSelectedTab => Page != null && (Page.Parent as TabControl)?.SelectedTab == Page;
     }
 
-    public class PanesCollection : Collection<DockablePaneBase>
-    {
-        public void AddRange(DockablePaneBase[] panes)
-        {
-            foreach (DockablePaneBase pane in panes) Add(pane);
-        }
-    }
+    public class PanesCollection : RangeCollection<DockablePaneBase> { }
 
     public class DockAreaPane : DockablePaneBase
     {
@@ -64,13 +57,7 @@ namespace Infragistics.Win.UltraWinDock
         public Guid DockedBefore { get; set; }
     }
 
-    public class DockAreasCollection : Collection<DockAreaPane>
-    {
-        public void AddRange(DockAreaPane[] areas)
-        {
-            foreach (DockAreaPane area in areas) Add(area);
-        }
-    }
+    public class DockAreasCollection : RangeCollection<DockAreaPane> { }
 
     public class UltraDockManager : Component, ISupportInitialize
     {

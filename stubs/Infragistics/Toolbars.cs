@@ -1,7 +1,6 @@
 // Stand-in for the toolbars manager of the commercial control library: shared tools, and
 // toolbars of tool instances that are shown as ToolStrips in the top dock area of the form.
 using System;
-using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
@@ -18,16 +17,11 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public enum ToolDisplayStyle { Default, ImageOnlyOnMenus }
 
-    public class ToolsCollection : Collection<ToolBase>
+    public class ToolsCollection : RangeCollection<ToolBase>
     {
         internal event EventHandler Changed;
 
         public ToolBase this[string key] => this.FirstOrDefault(t => t.Key == key);
-
-        public void AddRange(ToolBase[] tools)
-        {
-            foreach (ToolBase tool in tools) Add(tool);
-        }
 
         protected override void InsertItem(int index, ToolBase item)
         {
@@ -36,13 +30,7 @@ namespace Infragistics.Win.UltraWinToolbars
         }
     }
 
-    public class ToolbarsCollection : Collection<UltraToolbar>
-    {
-        public void AddRange(UltraToolbar[] toolbars)
-        {
-            foreach (UltraToolbar toolbar in toolbars) Add(toolbar);
-        }
-    }
+    public class ToolbarsCollection : RangeCollection<UltraToolbar> { }
 
     public class AppearanceHolder
     {
