@@ -88,7 +88,7 @@ namespace UD06Entry.Tests
         }
 
         [Fact]
-        public void NewOnTheListTabEditsTheKeyCellOfTheNewRow()
+        public void NewOnTheListTabEditsTheKeyCellOfTheNewRowThatSaveStores()
         {
             using (Screen screen = Loaded("A"))
             {
@@ -97,6 +97,9 @@ namespace UD06Entry.Tests
                 Assert.Equal("Key1", grid.CurrentCell.OwningColumn.Name);
                 Assert.Equal(1, grid.CurrentRow.Index);
                 Assert.True(grid.IsCurrentCellInEditMode);
+                grid.EditingControl.Text = "C";
+                screen.Click("SaveTool");
+                Assert.Equal(new[] { "A", "C" }, screen.Stored().Select(r => r["Key1"]));
             }
         }
 
