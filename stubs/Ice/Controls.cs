@@ -215,7 +215,16 @@ namespace Ice.Lib.Framework
         public UpdateMode UpdateMode { get; set; }
         public UltraGridLayout DisplayLayout { get; } = new UltraGridLayout();
 
-        public UltraGridRow ActiveRow => CurrentRow == null ? null : new UltraGridRow(CurrentRow);
+        public UltraGridRow ActiveRow
+        {
+            get
+            {
+                // Mono's grid gives the first row added to an empty list no current cell; the list's position names it.
+                int position = (DataSource as BindingSource)?.Position ?? -1;
+                DataGridViewRow row = CurrentRow ?? (position >= 0 && position < RowCount ? Rows[position] : null);
+                return row == null ? null : new UltraGridRow(row);
+            }
+        }
 
         public event BeforeRowInsertEventHandler BeforeRowInsert;
 
