@@ -75,8 +75,9 @@ namespace Ice.Lib.Framework
         private void OnToolClick(object sender, ToolClickEventArgs e)
         {
             // A typed value, in a box or in a grid's cell, reaches its row before the tool runs.
-            (FocusedControl() as EpiTextBox)?.ValidateNow();
-            for (Control control = FocusedControl(); control != null; control = control.Parent) (control as DataGridView)?.EndEdit();
+            Control focused = FocusedControl();
+            (focused as EpiTextBox)?.ValidateNow();
+            for (Control control = focused; control != null; control = control.Parent) (control as DataGridView)?.EndEdit();
             switch (e.Tool.Key)
             {
                 case "NewTool": OnClickNew(); break;
