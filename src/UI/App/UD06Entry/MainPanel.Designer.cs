@@ -46,10 +46,10 @@ namespace Ice.UI.App.UD06Entry {
         /// the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponent() {
-            Infragistics.Win.UltraWinDock.DockAreaPane DockAreaPane2 = new Infragistics.Win.UltraWinDock.DockAreaPane(Infragistics.Win.UltraWinDock.DockedLocation.DockedTop, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"));
-            Infragistics.Win.UltraWinDock.DockableControlPane DockableControlPane1 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("47446385-455b-4f81-ad91-16d4d7e886d6"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"), -1);
+            Infragistics.Win.UltraWinDock.DockAreaPane dockAreaPane2 = new Infragistics.Win.UltraWinDock.DockAreaPane(Infragistics.Win.UltraWinDock.DockedLocation.DockedTop, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"));
+            Infragistics.Win.UltraWinDock.DockableControlPane dockableControlPane1 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("47446385-455b-4f81-ad91-16d4d7e886d6"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"), -1);
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainPanel));
-            Infragistics.Win.UltraWinDock.DockableControlPane DockableControlPane2 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("17991e93-6f22-4293-9c00-af276a9f67a5"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"), -1);
+            Infragistics.Win.UltraWinDock.DockableControlPane dockableControlPane2 = new Infragistics.Win.UltraWinDock.DockableControlPane(new System.Guid("17991e93-6f22-4293-9c00-af276a9f67a5"), new System.Guid("00000000-0000-0000-0000-000000000000"), -1, new System.Guid("eceb4b81-c928-484d-b02c-ec4b4cbffb75"), -1);
             this.detailPanel1 = new Ice.UI.App.UD06Entry.DetailPanel();
             this.listPanel1 = new Ice.UI.App.UD06Entry.ListPanel();
             this.windowDockingArea1 = new Infragistics.Win.UltraWinDock.WindowDockingArea();
@@ -67,29 +67,29 @@ namespace Ice.UI.App.UD06Entry {
             this.baseDockManager.DefaultGroupSettings.TabStyle = Infragistics.Win.UltraWinTabs.TabStyle.Flat;
             this.baseDockManager.DefaultPaneSettings.ShowCaption = Infragistics.Win.DefaultableBoolean.False;
             // 
-            // DockAreaPane2
+            // dockAreaPane2
             // 
-            DockAreaPane2.ChildPaneStyle = Infragistics.Win.UltraWinDock.ChildPaneStyle.TabGroup;
-            DockableControlPane1.Control = this.detailPanel1;
-            DockableControlPane1.Key = "detailPanel1";
-            DockableControlPane1.OriginalControlBounds = new System.Drawing.Rectangle(488, 112, 488, 192);
-            DockableControlPane1.Size = new System.Drawing.Size(448, 314);
-            resources.ApplyResources(DockableControlPane1, "dockableControlPane1");
-            DockableControlPane2.Control = this.listPanel1;
-            DockableControlPane2.Key = "listPanel1";
-            DockableControlPane2.OriginalControlBounds = new System.Drawing.Rectangle(64, 232, 520, 352);
-            DockableControlPane2.Size = new System.Drawing.Size(448, 314);
-            resources.ApplyResources(DockableControlPane2, "dockableControlPane2");
-            DockAreaPane2.Panes.AddRange(new Infragistics.Win.UltraWinDock.DockablePaneBase[] {
-            DockableControlPane1,
-            DockableControlPane2});
-            DockAreaPane2.Size = new System.Drawing.Size(448, 338);
-            DockAreaPane2.UnfilledSize = new System.Drawing.Size(100, 100);
+            dockAreaPane2.ChildPaneStyle = Infragistics.Win.UltraWinDock.ChildPaneStyle.TabGroup;
+            dockableControlPane1.Control = this.detailPanel1;
+            dockableControlPane1.Key = "detailPanel1";
+            dockableControlPane1.OriginalControlBounds = new System.Drawing.Rectangle(488, 112, 488, 192);
+            dockableControlPane1.Size = new System.Drawing.Size(448, 314);
+            resources.ApplyResources(dockableControlPane1, "dockableControlPane1");
+            dockableControlPane2.Control = this.listPanel1;
+            dockableControlPane2.Key = "listPanel1";
+            dockableControlPane2.OriginalControlBounds = new System.Drawing.Rectangle(64, 232, 520, 352);
+            dockableControlPane2.Size = new System.Drawing.Size(448, 314);
+            resources.ApplyResources(dockableControlPane2, "dockableControlPane2");
+            dockAreaPane2.Panes.AddRange(new Infragistics.Win.UltraWinDock.DockablePaneBase[] {
+            dockableControlPane1,
+            dockableControlPane2});
+            dockAreaPane2.Size = new System.Drawing.Size(448, 338);
+            dockAreaPane2.UnfilledSize = new System.Drawing.Size(100, 100);
             // 
             // baseDockManager
             // 
             this.baseDockManager.DockAreas.AddRange(new Infragistics.Win.UltraWinDock.DockAreaPane[] {
-            DockAreaPane2});
+            dockAreaPane2});
             // 
             // detailPanel1
             // 
