@@ -68,7 +68,7 @@ namespace Ice.UI.App.UD06Entry
             if (trans.PrimaryAdapter != null)
             {
                 // SearchName stays unchanged when there is no primary adapter.
-                SearchName = (trans.PrimaryAdapter).PrimarySearchForm;
+                SearchName = trans.PrimaryAdapter.PrimarySearchForm;
             }
             
             // The "sbpStatus" key must match the panel key set in InitializeComponent, or the
@@ -917,22 +917,16 @@ namespace Ice.UI.App.UD06Entry
             if(sender is EpiTextBox)
             {
                 //An actual user typed something into the textbox.  Validate it.
-                EpiTextBox KeyField1 = mainPanel1.detailPanel1.txtKeyField;
-                EpiTextBox KeyField5 = mainPanel1.detailPanel1.txtKeyField5;
-                EpiTextBox KeyField4 = mainPanel1.detailPanel1.txtKeyField4;
-                EpiTextBox KeyField3 = mainPanel1.detailPanel1.txtKeyField3;
-                EpiTextBox KeyField2 = mainPanel1.detailPanel1.txtKeyField2;
-
                 // A false result sets Cancel, which keeps focus in the key box until the value
                 // passes. All five boxes are passed, not just the sender, so the whole compound
                 // key is checked together.
                 e.Cancel = !trans.ValidateKeyField(
                                     sender, 
-                                    KeyField1, 
-                                    KeyField2, 
-                                    KeyField3, 
-                                    KeyField4,
-                                    KeyField5);
+                                    mainPanel1.detailPanel1.txtKeyField,
+                                    mainPanel1.detailPanel1.txtKeyField2,
+                                    mainPanel1.detailPanel1.txtKeyField3,
+                                    mainPanel1.detailPanel1.txtKeyField4,
+                                    mainPanel1.detailPanel1.txtKeyField5);
             }
         }
 
