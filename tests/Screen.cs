@@ -70,7 +70,7 @@ namespace UD06Entry.Tests
             Application.DoEvents();
         }
 
-        public string Status => ((StatusStrip)Find<Control>("baseStatusBar")).Items[0].Text;
+        public string Status => Find<StatusStrip>("baseStatusBar").Items[0].Text;
 
         public DataRow[] Stored()
         {
