@@ -127,17 +127,7 @@ namespace Ice.UI.Shared.UDSupport
 
         public void InvokeSearch(SearchOptions opts)
         {
-            DataRow loaded = null;
-            DataRowChangeEventHandler remember = (sender, e) => loaded = loaded ?? e.Row;
-            UDTable.RowChanged += remember;
-            try
-            {
-                if (AdapterInvokeSearch(opts) == DialogResult.OK && loaded != null) MakeCurrent(loaded);
-            }
-            finally
-            {
-                UDTable.RowChanged -= remember;
-            }
+            LoadAndShow(() => AdapterInvokeSearch(opts) == DialogResult.OK);
         }
 
         public void ClearDataSets()
@@ -164,12 +154,7 @@ namespace Ice.UI.Shared.UDSupport
             string[] keys = Enumerable.Range(1, 5).Select(n => IsKeyControlVisible(n) ? keyFields[n - 1].Text : "").ToArray();
             // Empty keys pass, and so do the keys of the current record, whose edits stay.
             if (keys.All(k => k.Length == 0) || current != null && keys.SequenceEqual(Enumerable.Range(1, 5).Select(n => Key(current, n)))) return true;
-            if (AdapterGetByID(keys[0], keys[1], keys[2], keys[3], keys[4]))
-            {
-                MakeCurrent(UDTable.Rows.Cast<DataRow>().First(r => r.RowState != DataRowState.Deleted
-                    && Enumerable.Range(1, 5).All(n => Key(r, n) == keys[n - 1])));
-                return true;
-            }
+            if (LoadAndShow(() => AdapterGetByID(keys[0], keys[1], keys[2], keys[3], keys[4]))) return true;
             StatusPanel.Text = "Record not found: " + string.Join(", ", keys.Where(k => k.Length > 0));
             return false;
         }
@@ -177,6 +162,24 @@ namespace Ice.UI.Shared.UDSupport
         private static string Key(DataRow row, int number)
         {
             return Convert.ToString(row["Key" + number]);
+        }
+
+        // Runs a load of the adapter; when it succeeds, the first row that it loaded becomes the current one.
+        private bool LoadAndShow(Func<bool> load)
+        {
+            DataRow loaded = null;
+            DataRowChangeEventHandler remember = (sender, e) => loaded = loaded ?? e.Row;
+            UDTable.RowChanged += remember;
+            try
+            {
+                if (!load()) return false;
+                if (loaded != null) MakeCurrent(loaded);
+                return true;
+            }
+            finally
+            {
+                UDTable.RowChanged -= remember;
+            }
         }
 
         private void MakeCurrent(DataRow row)
